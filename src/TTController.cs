@@ -29,7 +29,7 @@ public class TTController : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		GUI.Box(new Rect(0, 0, 70, 50), "40" + timer.ToString("0"));
+		GUI.Box(new Rect(0, 0, 70, 50), timer.ToString("0"));
 		bool guiShowAsBool = true;
 		if (guiShow == guiShowAsBool)
 		{
