@@ -19,9 +19,9 @@ public class GainTime : MonoBehaviour
 		// the player GameObject must have its tag set 'Player'
 		if (Col.tag == "Player")
 		{
-			// Adds a fixed ten seconds, independent of plusTime, then flags the bonus notice; the
-			// pickup destroys itself so it counts once.
-			timerScript.timer = timerScript.timer + 10;
+			// Adds the clock's plusTime, then flags the bonus notice; the pickup destroys itself so
+			// it counts once.
+			timerScript.timer = timerScript.timer + timerScript.plusTime;
 			timerScript.guiShow = true;
 			UnityEngine.Object.Destroy(gameObject);
 		}

@@ -27,4 +27,37 @@ public class GameTests
 		Assert.Equal(0f, clock.timer);
 		Assert.Equal(new[] { "6", "0" }, GUI.boxes);
 	}
+
+	[Fact]
+	public void PickupAddsPlusTimeForThePlayerOnlyAndShowsItForTwoSeconds()
+	{
+		GameObject player = Player();
+		TTController clock = player.AddComponent<TTController>();
+		clock.plusTime = 5f;
+		GainTime pickup = new GameObject("Pickup").AddComponent<GainTime>();
+		pickup.Start();
+		pickup.OnTriggerEnter(new GameObject("Rock").AddComponent<Collider>());
+		Assert.False(clock.guiShow);
+		pickup.OnTriggerEnter(player.AddComponent<Collider>());
+		Assert.Equal(15f, clock.timer);
+		Assert.True(clock.guiShow);
+		Assert.Null(GameObject.Find("Pickup"));
+		clock.OnGUI();
+		Assert.Equal("+5", GUI.boxes[1]);
+		Time.deltaTime = 0.5f;
+		for (int tick = 0; tick < 3; tick++)
+		{
+			MonoBehaviour.Tick();
+		}
+		Assert.True(clock.guiShow);
+		MonoBehaviour.Tick();
+		Assert.False(clock.guiShow);
+	}
+
+	private static GameObject Player()
+	{
+		GameObject player = new GameObject("First Person Controller");
+		player.tag = "Player";
+		return player;
+	}
 }
