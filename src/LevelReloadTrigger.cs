@@ -10,14 +10,12 @@ public class LevelReloadTrigger : MonoBehaviour
 	{
 		if (other.gameObject.tag == "Player")
 		{
-			// Reload starts before the wait, so the two-second pause delays nothing here; the
-			// restart happens as soon as a Player-tagged collider enters.
-			Application.LoadLevel(Application.loadedLevelName);
 			// Don't forget to type `yield return` and then return a new
 			// WaitForSeconds object. The number that is passed is the
 			// amount of seconds you want the script to pause for. In this
 			// case it is 2 seconds.
 			yield return new WaitForSeconds(2f);
+			Application.LoadLevel(Application.loadedLevelName);
 		}
 	}
 

@@ -54,6 +54,19 @@ public class GameTests
 		Assert.False(clock.guiShow);
 	}
 
+	[Fact]
+	public void PitReloadsTheLevelAfterItsWaitForThePlayerOnly()
+	{
+		LevelReloadTrigger pit = new GameObject("Pit").AddComponent<LevelReloadTrigger>();
+		Assert.False(pit.OnTriggerEnter2D(new GameObject("Rock").AddComponent<Collider2D>()).MoveNext());
+		IEnumerator fall = pit.OnTriggerEnter2D(Player().AddComponent<Collider2D>());
+		Assert.True(fall.MoveNext());
+		Assert.Equal(2f, ((WaitForSeconds) fall.Current).seconds);
+		Assert.Empty(Application.loadedLevels);
+		Assert.False(fall.MoveNext());
+		Assert.Equal(new[] { Application.loadedLevelName }, Application.loadedLevels);
+	}
+
 	private static GameObject Player()
 	{
 		GameObject player = new GameObject("First Person Controller");
