@@ -1,4 +1,4 @@
-// The start: plays the Unity engine's part for the scripts in src/ (makes the objects, runs the frames, raises the collisions).
+// The start: plays the engine for the scripts in src/.
 using System;
 using UnityEngine;
 

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only the members the scripts call; a host (example/, tests/) plays the engine's part.
+// Stand-in for the Unity engine: only what the scripts call.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,7 +12,6 @@ namespace UnityEngine
 
 	public class GameObject : Object
 	{
-		// The scene's objects.
 		public static List<GameObject> scene = new List<GameObject>();
 		public string name;
 		public string tag;
@@ -30,8 +29,7 @@ namespace UnityEngine
 
 		public T AddComponent<T>() where T : Component, new()
 		{
-			T component = new T();
-			component.gameObject = this;
+			T component = new T { gameObject = this };
 			components.Add(component);
 			return component;
 		}
@@ -53,7 +51,7 @@ namespace UnityEngine
 
 	public class MonoBehaviour : Component
 	{
-		// Started coroutines, each with the seconds it still waits; the host ticks them once a frame.
+		// Started coroutines and the seconds each still waits; the host ticks them each frame.
 		public static Dictionary<IEnumerator, float> coroutines = new Dictionary<IEnumerator, float>();
 
 		public void StartCoroutine_Auto(IEnumerator routine) { Step(routine); }
@@ -62,8 +60,7 @@ namespace UnityEngine
 		{
 			foreach (IEnumerator routine in new List<IEnumerator>(coroutines.Keys))
 			{
-				coroutines[routine] -= Time.deltaTime;
-				if (coroutines[routine] <= 0f)
+				if ((coroutines[routine] -= Time.deltaTime) <= 0f)
 				{
 					Step(routine);
 				}
@@ -74,8 +71,7 @@ namespace UnityEngine
 		{
 			if (routine.MoveNext())
 			{
-				WaitForSeconds wait = routine.Current as WaitForSeconds;
-				coroutines[routine] = wait == null ? 0f : wait.seconds;
+				coroutines[routine] = routine.Current is WaitForSeconds wait ? wait.seconds : 0f;
 			}
 			else
 			{
@@ -102,7 +98,7 @@ namespace UnityEngine
 
 	public static class GUI
 	{
-		// Nothing is drawn: the texts of this frame's boxes, read and cleared by the host.
+		// This frame's box texts; nothing is drawn.
 		public static List<string> boxes = new List<string>();
 		public static void Box(Rect position, string text) { boxes.Add(text); }
 	}
@@ -110,7 +106,7 @@ namespace UnityEngine
 	public static class Application
 	{
 		public static string loadedLevelName = "Level 1";
-		// Nothing is rebuilt: each load's level name.
+		// Each load's level name; nothing is rebuilt.
 		public static List<string> loadedLevels = new List<string>();
 		public static void LoadLevel(string name) { loadedLevels.Add(name); }
 	}

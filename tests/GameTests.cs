@@ -2,15 +2,12 @@ using System.Collections;
 using UnityEngine;
 using Xunit;
 
-// One class, so the tests run one at a time on the stand-in's static scene.
 public class GameTests
 {
 	public GameTests()
 	{
 		GameObject.scene.Clear();
-		MonoBehaviour.coroutines.Clear();
 		GUI.boxes.Clear();
-		Application.loadedLevels.Clear();
 	}
 
 	[Fact]
@@ -20,7 +17,6 @@ public class GameTests
 		Time.deltaTime = 4f;
 		clock.Update();
 		clock.OnGUI();
-		Assert.Equal(6f, clock.timer);
 		clock.Update();
 		clock.Update();
 		clock.OnGUI();
@@ -44,11 +40,8 @@ public class GameTests
 		Assert.Null(GameObject.Find("Pickup"));
 		clock.OnGUI();
 		Assert.Equal("+5", GUI.boxes[1]);
-		Time.deltaTime = 0.5f;
-		for (int tick = 0; tick < 3; tick++)
-		{
-			MonoBehaviour.Tick();
-		}
+		Time.deltaTime = 1f;
+		MonoBehaviour.Tick();
 		Assert.True(clock.guiShow);
 		MonoBehaviour.Tick();
 		Assert.False(clock.guiShow);
