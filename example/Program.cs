@@ -30,7 +30,7 @@ public static class Program
 			clock.OnGUI();
 			if (frame % 10 == 0)
 			{
-				Console.WriteLine("frame " + frame + ": " + string.Join(" ", GUI.boxes) + "; levels loaded: " + string.Join(", ", Application.loadedLevels));
+				Console.WriteLine("frame " + frame + ": " + string.Join(" ", GUI.boxes) + "; enemy x " + enemy.transform.x.ToString("0.0") + "; levels loaded: " + string.Join(", ", Application.loadedLevels));
 			}
 			GUI.boxes.Clear();
 		}

@@ -20,6 +20,14 @@ public class dushnami : MonoBehaviour
 	public virtual void Update()
 	{
 		bool whatwayAsBool = true;
+		if (whatway == whatwayAsBool)
+		{
+			transform.Translate(speed * Time.deltaTime, 0, 0);
+		}
+		else
+		{
+			transform.Translate(-speed * Time.deltaTime, 0, 0);
+		}
 		timer++;
 		// Counts frames, not seconds: with howlong 130 the direction flips every 130 frames, so
 		// timing varies with frame rate.

@@ -38,7 +38,14 @@ namespace UnityEngine
 	public class Component : Object
 	{
 		public GameObject gameObject;
+		public Transform transform = new Transform();
 		public string tag { get { return gameObject.tag; } }
+	}
+
+	public class Transform
+	{
+		public float x, y, z;
+		public void Translate(float x, float y, float z) { this.x += x; this.y += y; this.z += z; }
 	}
 
 	public class Collider : Component

@@ -60,6 +60,22 @@ public class GameTests
 		Assert.Equal(new[] { Application.loadedLevelName }, Application.loadedLevels);
 	}
 
+	[Fact]
+	public void EnemyWalksForwardTurnsAfterHowlongFramesAndComesBack()
+	{
+		dushnami enemy = new GameObject("Enemy").AddComponent<dushnami>();
+		enemy.howlong = 2;
+		Time.deltaTime = 0.5f;
+		enemy.Update();
+		Assert.Equal(1f, enemy.transform.x);
+		enemy.Update();
+		Assert.Equal(2f, enemy.transform.x);
+		enemy.Update();
+		enemy.Update();
+		Assert.Equal(0f, enemy.transform.x);
+		Assert.True(enemy.whatway);
+	}
+
 	private static GameObject Player()
 	{
 		GameObject player = new GameObject("First Person Controller");
