@@ -30,8 +30,7 @@ public class TTController : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		GUI.Box(new Rect(0, 0, 70, 50), timer.ToString("0"));
-		bool guiShowAsBool = true;
-		if (guiShow == guiShowAsBool)
+		if (guiShow)
 		{
 			GUI.Box(new Rect(100, 100, 100, 100), "+" + plusTime.ToString("0"));
 			// OnGUI runs several times per frame, so each call while guiShow is true starts
