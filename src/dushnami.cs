@@ -19,8 +19,7 @@ public class dushnami : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool whatwayAsBool = true;
-		if (whatway == whatwayAsBool)
+		if (whatway)
 		{
 			transform.Translate(speed * Time.deltaTime, 0, 0);
 		}
@@ -34,7 +33,7 @@ public class dushnami : MonoBehaviour
 		if (timer >= howlong)
 		{
 			timer = 0;
-			if (whatway == whatwayAsBool)
+			if (whatway)
 			{
 				whatway = false;
 			}
